@@ -12,7 +12,6 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Activities.Expressions;
 using System.Activities.Statements;
-using System.Activities.Validation;
 using System.Activities.XamlIntegration;
 
 namespace WFApp

@@ -3,7 +3,6 @@ namespace WFApp
     using System;
     using System.Activities;
     using System.Activities.Expressions;
-    using System.Activities.Validation;
     using System.Activities.XamlIntegration;
     using System.ComponentModel;
     using System.ComponentModel.Design;

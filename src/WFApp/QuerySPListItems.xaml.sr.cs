@@ -6,7 +6,6 @@ namespace WFApp
     using System.Activities;
     using System.Activities.Statements;
     using System.Activities.Expressions;
-    using System.Activities.Validation;
     using System.Activities.XamlIntegration;
     using System.Windows.Markup;
     using System.Collections.Generic;

@@ -9,13 +9,10 @@ namespace WFApp.AppWorkflow
     using System.Activities.XamlIntegration;
     using Microsoft.Activities;
     using System.Runtime;
-    using System.Activities.Validation;
     using System.Activities.Hosting;
     using System.Windows.Markup;
     using System.Reflection;
     using System.Activities.Statements;
-    using System.Runtime.Collections;
-    using Microsoft.Activities.Extensions;
     using System.ComponentModel;
     using System.CodeDom.Compiler;
     

@@ -1,10 +1,7 @@
 using System;
 using System.Activities;
-using System.Activities.Collections;
-using System.Activities.Debugger;
 using System.Activities.Expressions;
 using System.Activities.Hosting;
-using System.Activities.Validation;
 using System.Collections.Generic;
 using System.CodeDom;
 using System.ComponentModel;
@@ -20,7 +17,6 @@ using System.Security;
 using System.Security.Permissions;
 using System.Activities.XamlIntegration;
 using Microsoft.CSharp;
-using System.ServiceModel;
 using System.Windows;
 using Microsoft.Activities;
 

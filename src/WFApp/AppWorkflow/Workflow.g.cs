@@ -1,7 +1,6 @@
 namespace WFApp.AppWorkflow {
     #pragma warning disable 1591
     
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public partial class Workflow : System.Activities.Activity, System.ComponentModel.ISupportInitialize, System.Activities.XamlIntegration.ICompiledExpressionRoot {
         
         private System.Activities.Activity rootActivity;

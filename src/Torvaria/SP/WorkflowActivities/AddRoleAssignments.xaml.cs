@@ -6,7 +6,6 @@ using System.Activities;
 using System.Activities.Statements;
 using System.Activities.Expressions;
 using System.Activities.XamlIntegration;
-using System.Activities.Validation;
 using System.ComponentModel;
 
 namespace Torvaria.SP.WorkflowActivities

@@ -11,7 +11,6 @@ namespace Torvaria.SP.WorkflowActivities {
     using System.ComponentModel;
     using System.Windows.Markup;
     using System.Activities.Expressions;
-    using System.Activities.Validation;
     using System.Activities.XamlIntegration;
     using System.Collections.Generic;
     using System.Reflection;

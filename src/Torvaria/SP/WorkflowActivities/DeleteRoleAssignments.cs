@@ -1,7 +1,6 @@
 using System;
 using System.Activities;
 using System.Activities.Statements;
-using System.Activities.Validation;
 using System.Activities.XamlIntegration;
 using System.Windows.Markup;
 using System.Collections;
