@@ -725,9 +725,9 @@ public partial class QuerySPListItems:Activity, ISupportInitialize, ICompiledExp
     expressionId = 4;
     return true;
   }
-  // The "?" separator is added only when at least one of filter, select or top will follow.
-  // QueryOrderBy is not part of this test, so an order-by alone gets no leading "?".
-  if (!(isReference || ((expressionText != "!string.IsNullOrEmpty(QueryFilter) || !string.IsNullOrEmpty(QuerySelect) || QueryTop != 0") || !QuerySPListItems.QuerySPListItems_TypedDataContext3_ForReadOnly.Validate(locations, true, 0)))) {
+  // The "?" separator is added only when at least one of filter, select, order-by or top will
+  // follow, so an order-by alone also gets its leading "?".
+  if (!(isReference || ((expressionText != "!string.IsNullOrEmpty(QueryFilter) || !string.IsNullOrEmpty(QuerySelect) || !string.IsNullOrEmpty(QueryOrderBy) || QueryTop != 0") || !QuerySPListItems.QuerySPListItems_TypedDataContext3_ForReadOnly.Validate(locations, true, 0)))) {
     expressionId = 5;
     return true;
   }

@@ -24,10 +24,9 @@ namespace WFApp
             internal System.Linq.Expressions.Expression __Expr5GetTree()
             {
 
-    // True when at least one of filter, select or top is set. QueryOrderBy is not part of this
-    // test. With only QueryFilter = "x" the result is true; with all three empty and QueryTop = 0
-    // it is false.
-    System.Linq.Expressions.Expression<System.Func<System.Boolean>> expr = () => (!(System.String.IsNullOrEmpty(QueryFilter)) || !(System.String.IsNullOrEmpty(QuerySelect)) || (QueryTop != 0));
+    // True when at least one of filter, select, order-by or top is set. With only QueryFilter = "x"
+    // the result is true; with all three strings empty and QueryTop = 0 it is false.
+    System.Linq.Expressions.Expression<System.Func<System.Boolean>> expr = () => (!(System.String.IsNullOrEmpty(QueryFilter)) || !(System.String.IsNullOrEmpty(QuerySelect)) || !(System.String.IsNullOrEmpty(QueryOrderBy)) || (QueryTop != 0));
     return RewriteExpressionTree(expr);
             }
             [System.Diagnostics.DebuggerHidden()]
@@ -36,7 +35,7 @@ namespace WFApp
 
     // Uses the same rule as the tree above. IsNullOrEmpty treats null and "" alike, so either one
     // counts as unset, while a string of spaces counts as set.
-    return (!(System.String.IsNullOrEmpty(QueryFilter)) || !(System.String.IsNullOrEmpty(QuerySelect)) || (QueryTop != 0));
+    return (!(System.String.IsNullOrEmpty(QueryFilter)) || !(System.String.IsNullOrEmpty(QuerySelect)) || !(System.String.IsNullOrEmpty(QueryOrderBy)) || (QueryTop != 0));
             }
             [System.Diagnostics.DebuggerHidden()]
             [System.CLSCompliantAttribute(false)]
