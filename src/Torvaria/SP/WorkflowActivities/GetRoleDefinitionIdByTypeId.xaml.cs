@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Torvaria.SP.WorkflowActivities
 {
     [ComVisible(false)]
-    public class GetRoleDefinitionIdByTypeId : Activity
+    public partial class GetRoleDefinitionIdByTypeId : Activity
     {
         /// <summary>
         /// Not marked required, so callers may leave the site address unbound.
