@@ -1141,7 +1141,7 @@ namespace WFApp.BetWorkflow
                 return true;
             }
             if (((isReference == false) 
-                        && (expressionText == "WebUri + \"_api/Lists/getbytitle(\'App Settings\')\"") 
+                        && (expressionText == "WebUri + \"_api/Lists/getbytitle(\'AppSettings\')\"") 
                         && Workflow_TypedDataContext4_ForReadOnly.Validate(locations, true, 0)))
             {
                 expressionId = 38;
@@ -3412,7 +3412,7 @@ namespace WFApp.BetWorkflow
             internal Expression __Expr38GetTree()
             {
                 Expression<System.Func<System.String>> __exprTree = (() => (this.WebUri 
-                            + "_api/Lists/getbytitle(\'App Settings\')"));
+                            + "_api/Lists/getbytitle(\'AppSettings\')"));
                 return base.RewriteExpressionTree(__exprTree);
             }
             
@@ -3420,7 +3420,7 @@ namespace WFApp.BetWorkflow
             public System.String __Expr38Get()
             {
                 return (this.WebUri 
-                            + "_api/Lists/getbytitle(\'App Settings\')");
+                            + "_api/Lists/getbytitle(\'AppSettings\')");
             }
             
             public System.String ValueType___Expr38Get()
