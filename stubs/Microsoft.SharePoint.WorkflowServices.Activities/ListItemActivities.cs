@@ -83,7 +83,7 @@ namespace Microsoft.SharePoint.WorkflowServices.Activities
     }
 
     /// <summary>Waits until DateTime (a time without a kind is taken as UTC, as SharePoint's REST gives it).</summary>
-    public sealed class DelayUntil : CodeActivity
+    public sealed class DelayUntil : CodeActivity, IPollableWait
     {
         static readonly TimeSpan LongestSleep = TimeSpan.FromHours(1);
 
@@ -92,12 +92,23 @@ namespace Microsoft.SharePoint.WorkflowServices.Activities
 
         protected override void Execute(CodeActivityContext context)
         {
-            System.DateTime until = context.GetValue(DateTime);
-            until = until.Kind == DateTimeKind.Local ? until.ToUniversalTime() : System.DateTime.SpecifyKind(until, DateTimeKind.Utc);
+            var until = (System.DateTime)BeginWait(context);
             for (TimeSpan left = until - System.DateTime.UtcNow; left > TimeSpan.Zero; left = until - System.DateTime.UtcNow)
             {
                 Thread.Sleep(left < LongestSleep ? left : LongestSleep);
             }
+        }
+
+        /// <summary>As a Pick's trigger: the state is the UTC time to wait until.</summary>
+        public object BeginWait(CodeActivityContext context)
+        {
+            System.DateTime until = context.GetValue(DateTime);
+            return until.Kind == DateTimeKind.Local ? until.ToUniversalTime() : System.DateTime.SpecifyKind(until, DateTimeKind.Utc);
+        }
+
+        public bool PollWait(CodeActivityContext context, object state)
+        {
+            return System.DateTime.UtcNow >= (System.DateTime)state;
         }
     }
 

@@ -69,7 +69,8 @@ namespace System.Activities
 
         public T GetValue<T>(InArgument<T> argument)
         {
-            return (T)GetArgumentLocation(argument).Value;
+            object value = GetArgumentLocation(argument).Value;
+            return value == null ? default(T) : (T)value;
         }
 
         public object GetValue(Argument argument)
@@ -79,7 +80,8 @@ namespace System.Activities
 
         public T GetValue<T>(OutArgument<T> argument)
         {
-            return (T)GetArgumentLocation(argument).Value;
+            object value = GetArgumentLocation(argument).Value;
+            return value == null ? default(T) : (T)value;
         }
 
         public void SetValue<T>(OutArgument<T> argument, T value)

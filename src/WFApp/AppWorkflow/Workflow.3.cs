@@ -11,7 +11,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 using System.Runtime;
-using System.Runtime.Diagnostics;
 using System.Runtime.Versioning;
 using System.Security;
 using System.Security.Permissions;
