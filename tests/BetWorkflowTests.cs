@@ -29,7 +29,7 @@ namespace WorkflowTests
                 int horse = HorseOf(site, 3).Value;
                 Assert.NotNull(site.Server.Site.GetList("Horses").GetItem(horse));
                 Assert.DoesNotContain(horse, new[] { 3, 5 });
-                // Bets 1 and 2 of sweep 1 hold 3 and 5; bet 4's horse 8 (sweep 2) is not excluded.
+                // Bets 1 and 2 of sweep 1 hold 3 and 5; bet 4 of sweep 2 holds 8, which stays free for sweep 1.
                 Assert.Contains("horsefilter: Id ne 3 and Id ne 5", site.History);
                 Assert.Contains("Random HorseId" + horse, site.History);
                 Assert.Equal(8, HorseOf(site, 4));

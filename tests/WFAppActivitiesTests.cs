@@ -31,7 +31,7 @@ namespace WorkflowTests
         {
             using (var site = new TestSite())
             {
-                var outputs = Query(site, site.Server.Url + Horses, "SweepId eq 1", "Title desc", 3);
+                var outputs = Query(site, site.Server.Url + Horses, "Id le 6", "Title desc", 3);
 
                 Assert.Equal(new[] { "Silver Wattle", "Northern Gale", "Midnight Ledger" }, Titles(outputs));
                 Assert.Equal(3, outputs["ListItemsCount"]);
@@ -39,7 +39,7 @@ namespace WorkflowTests
         }
 
         [Theory]
-        [InlineData("SweepId eq 2", null, "?$filter=SweepId%20eq%202", 4)]
+        [InlineData("Id gt 6", null, "?$filter=Id%20gt%206", 4)]
         [InlineData(null, "Title desc", "?$orderby=Title%20desc", 10)]
         public void QuerySPListItems_OpensTheQueryStringForASingleOption(string filter, string orderBy, string query, int count)
         {
