@@ -4,6 +4,9 @@ using System;
 using System.Activities;
 using System.IO;
 using System.Net;
+using System.Runtime.CompilerServices;
+
+[assembly: InternalsVisibleTo("Microsoft.SharePoint.WorkflowServices.Activities")]
 
 namespace Microsoft.Activities
 {
@@ -27,18 +30,27 @@ namespace Microsoft.Activities
 
         protected override void Execute(CodeActivityContext context)
         {
-            var request = (HttpWebRequest)WebRequest.Create(context.GetValue(RequestUri));
-            request.Method = context.GetValue(Method) ?? "GET";
-            request.Accept = "application/json;odata=verbose";
             DynamicValue content = context.GetValue(RequestContent);
-            if (content != null || request.Method != "GET")
+            DynamicValue response;
+            HttpStatusCode status = Send(context.GetValue(Method) ?? "GET", context.GetValue(RequestUri), content == null ? null : content.ToString(), out response);
+            context.SetValue(ResponseStatusCode, status);
+            context.SetValue(ResponseContent, response);
+        }
+
+        /// <summary>Sends the request; any status is returned, with the parsed body (empty when none).</summary>
+        internal static HttpStatusCode Send(string method, string uri, string body, out DynamicValue content)
+        {
+            var request = (HttpWebRequest)WebRequest.Create(uri);
+            request.Method = method;
+            request.Accept = "application/json;odata=verbose";
+            if (body != null || method != "GET")
             {
-                byte[] body = System.Text.Encoding.UTF8.GetBytes(content == null ? "" : content.ToString());
+                byte[] bytes = System.Text.Encoding.UTF8.GetBytes(body ?? "");
                 request.ContentType = "application/json;odata=verbose";
-                request.ContentLength = body.Length;
+                request.ContentLength = bytes.Length;
                 using (Stream stream = request.GetRequestStream())
                 {
-                    stream.Write(body, 0, body.Length);
+                    stream.Write(bytes, 0, bytes.Length);
                 }
             }
             HttpWebResponse response;
@@ -57,9 +69,8 @@ namespace Microsoft.Activities
             using (response)
             using (var reader = new StreamReader(response.GetResponseStream()))
             {
-                string text = reader.ReadToEnd();
-                context.SetValue(ResponseStatusCode, response.StatusCode);
-                context.SetValue(ResponseContent, ParseBody(text));
+                content = ParseBody(reader.ReadToEnd());
+                return response.StatusCode;
             }
         }
 

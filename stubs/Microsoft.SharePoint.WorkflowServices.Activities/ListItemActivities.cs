@@ -3,9 +3,7 @@
 // SharePoint stand-in over REST for the web, list and item the host's WorkflowHostContext gives.
 using System;
 using System.Activities;
-using System.IO;
 using System.Net;
-using System.Text;
 using System.Threading;
 using Microsoft.Activities;
 using Newtonsoft.Json.Linq;
@@ -141,50 +139,15 @@ namespace Microsoft.SharePoint.WorkflowServices.Activities
         /// <summary>Sends a request; answers the parsed body, or throws with the server's error message.</summary>
         internal static DynamicValue Send(string activity, string method, string uri, string body)
         {
-            var request = (HttpWebRequest)WebRequest.Create(uri);
-            request.Accept = "application/json;odata=verbose";
-            request.Method = method == "GET" ? "GET" : "POST";
-            if (method != "GET" && method != "POST")
+            DynamicValue content;
+            HttpStatusCode status = HttpSend.Send(method, uri, body, out content);
+            if ((int)status < 200 || (int)status > 299)
             {
-                request.Headers["X-HTTP-Method"] = method;
-                request.Headers["IF-MATCH"] = "*";
+                DynamicValue message = content.Select("error/message/value");
+                throw new InvalidOperationException(string.Format("{0}: the server responded with a status of {1} ({2}): {3} Request Uri: {4}",
+                    activity, (int)status, status, message == null ? "" : message.As<string>(), uri));
             }
-            if (body != null)
-            {
-                byte[] bytes = Encoding.UTF8.GetBytes(body);
-                request.ContentType = "application/json;odata=verbose";
-                request.ContentLength = bytes.Length;
-                using (Stream stream = request.GetRequestStream())
-                {
-                    stream.Write(bytes, 0, bytes.Length);
-                }
-            }
-            HttpWebResponse response;
-            try
-            {
-                response = (HttpWebResponse)request.GetResponse();
-            }
-            catch (WebException e)
-            {
-                response = e.Response as HttpWebResponse;
-                if (response == null)
-                {
-                    throw;
-                }
-            }
-            using (response)
-            using (var reader = new StreamReader(response.GetResponseStream()))
-            {
-                string text = reader.ReadToEnd();
-                DynamicValue content = string.IsNullOrWhiteSpace(text) ? new DynamicValue() : DynamicValue.Parse(text);
-                if ((int)response.StatusCode < 200 || (int)response.StatusCode > 299)
-                {
-                    DynamicValue message = content.Select("error/message/value");
-                    throw new InvalidOperationException(string.Format("{0}: the server responded with a status of {1} ({2}): {3} Request Uri: {4}",
-                        activity, (int)response.StatusCode, response.StatusCode, message == null ? "" : message.As<string>(), uri));
-                }
-                return content;
-            }
+            return content;
         }
     }
 }
