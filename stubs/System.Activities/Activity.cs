@@ -64,6 +64,14 @@ namespace System.Activities
         internal void Run(ActivityContext environment)
         {
             var arguments = GetRuntimeArguments();
+            List<Location> locations = BindArguments(environment, arguments);
+            RunWith(environment, arguments, locations);
+            WriteBackArguments(environment, arguments, locations);
+        }
+
+        /// <summary>A fresh location for each argument, holding its in-binding's value evaluated in the environment.</summary>
+        internal static List<Location> BindArguments(ActivityContext environment, List<RuntimeArgument> arguments)
+        {
             var locations = new List<Location>();
             foreach (RuntimeArgument argument in arguments)
             {
@@ -74,7 +82,12 @@ namespace System.Activities
                 }
                 locations.Add(location);
             }
-            RunWith(environment, arguments, locations);
+            return locations;
+        }
+
+        /// <summary>Writes each out argument's value through the reference it is bound to in the environment.</summary>
+        internal static void WriteBackArguments(ActivityContext environment, List<RuntimeArgument> arguments, List<Location> locations)
+        {
             for (int i = 0; i < arguments.Count; i++)
             {
                 RuntimeArgument argument = arguments[i];
@@ -115,14 +128,7 @@ namespace System.Activities
         internal virtual object Evaluate(ActivityContext environment)
         {
             var arguments = GetRuntimeArguments();
-            var locations = arguments.Select(a => Location.Create(a.Type)).ToList();
-            for (int i = 0; i < arguments.Count; i++)
-            {
-                if (arguments[i].Direction != ArgumentDirection.Out && arguments[i].Binding != null && arguments[i].Binding.Expression != null)
-                {
-                    locations[i].Value = environment.Evaluate(arguments[i].Binding.Expression);
-                }
-            }
+            List<Location> locations = BindArguments(environment, arguments);
             var context = new ActivityContext(environment, this, arguments, locations);
             Execute(context);
             int result = arguments.FindIndex(a => a.Name == "Result");

@@ -75,7 +75,7 @@ namespace System.Activities.Statements
         {
             readonly Activity trigger;
             readonly List<RuntimeArgument> arguments;
-            readonly List<Location> locations = new List<Location>();
+            readonly List<Location> locations;
             readonly CodeActivityContext context;
             readonly object state;
 
@@ -91,15 +91,7 @@ namespace System.Activities.Statements
                         branch.DisplayName, trigger == null ? "missing" : trigger.GetType().Name));
                 }
                 arguments = trigger.GetRuntimeArguments();
-                foreach (RuntimeArgument argument in arguments)
-                {
-                    Location location = Location.Create(argument.Type);
-                    if (argument.Direction != ArgumentDirection.Out && argument.Binding != null && argument.Binding.Expression != null)
-                    {
-                        location.Value = scope.Evaluate(argument.Binding.Expression);
-                    }
-                    locations.Add(location);
-                }
+                locations = Activity.BindArguments(scope, arguments);
                 context = new CodeActivityContext(new ActivityContext(scope, trigger, arguments, locations));
                 state = wait.BeginWait(context);
             }
@@ -116,14 +108,7 @@ namespace System.Activities.Statements
             /// <summary>Writes the trigger's out arguments back through their bound references.</summary>
             internal void Complete()
             {
-                for (int i = 0; i < arguments.Count; i++)
-                {
-                    RuntimeArgument argument = arguments[i];
-                    if (argument.Direction != ArgumentDirection.In && argument.Binding != null && argument.Binding.Expression != null)
-                    {
-                        Scope.EvaluateReference(argument.Binding.Expression).Value = locations[i].Value;
-                    }
-                }
+                Activity.WriteBackArguments(Scope, arguments, locations);
             }
         }
     }
