@@ -160,7 +160,7 @@ namespace Microsoft.SharePoint.WorkflowServices.Activities
                 ["Status"] = "Not Started",
                 ["PercentComplete"] = 0,
             };
-            DateTime due = DueDate == null ? default(DateTime) : context.GetValue(DueDate);
+            DateTime due = context.GetValue(DueDate);
             if (due != default(DateTime))
             {
                 due = due.Kind == DateTimeKind.Local ? due.ToUniversalTime() : DateTime.SpecifyKind(due, DateTimeKind.Utc);
