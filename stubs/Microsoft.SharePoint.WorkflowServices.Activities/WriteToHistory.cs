@@ -53,12 +53,7 @@ namespace Microsoft.SharePoint.WorkflowServices.Activities
     {
         protected override string Execute(CodeActivityContext context)
         {
-            var host = context.GetExtension<WorkflowHostContext>();
-            if (host == null || string.IsNullOrEmpty(host.WebUrl))
-            {
-                throw new System.InvalidOperationException("The host's WorkflowHostContext gives no web URL.");
-            }
-            return host.WebUrl;
+            return ListItemRest.Host(context, "WebUri").WebUrl;
         }
     }
 }
