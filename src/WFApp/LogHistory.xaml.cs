@@ -317,6 +317,10 @@ namespace WFApp
                 {
                     ((System.IDisposable)(xamlObjectWriter)).Dispose();
                 }
+                if ((resourceStream != null))
+                {
+                    ((System.IDisposable)(resourceStream)).Dispose();
+                }
             }
         }
 

@@ -227,6 +227,10 @@ namespace WFApp
                 {
                     ((System.IDisposable)(xamlWriter)).Dispose();
                 }
+                if ((stream != null))
+                {
+                    ((System.IDisposable)(stream)).Dispose();
+                }
             }
         }
         

@@ -80,6 +80,10 @@ namespace WFApp.AppWorkflow
                 {
                     ((System.IDisposable)(xamlWriter)).Dispose();
                 }
+                if ((stream != null))
+                {
+                    ((System.IDisposable)(stream)).Dispose();
+                }
             }
         }
 

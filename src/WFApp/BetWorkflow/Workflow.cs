@@ -83,6 +83,10 @@ namespace WFApp.BetWorkflow
                 {
                     ((System.IDisposable)(xamlWriter)).Dispose();
                 }
+                if ((stream != null))
+                {
+                    ((System.IDisposable)(stream)).Dispose();
+                }
             }
         }
 
