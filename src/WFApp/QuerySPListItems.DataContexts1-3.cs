@@ -24,8 +24,7 @@ namespace WFApp
             
             public static bool Validate(System.Collections.Generic.IList<System.Activities.LocationReference> locationReferences, bool validateLocationCount, int offset)
             {
-                bool VBTemp10 = validateLocationCount && (locationReferences.Count < 7);
-                if (VBTemp10)
+                if (validateLocationCount && (locationReferences.Count < 7))
                 {
                     return false;
                 }
@@ -34,45 +33,38 @@ namespace WFApp
                     offset = (locationReferences.Count - 7);
                 }
                 expectedLocationsCount = 7;
-                VBTemp10 = ((locationReferences[(offset + 1)].Name != "QuerySelect") 
-                            || (locationReferences[(offset + 1)].Type != typeof(string)));
-                if (VBTemp10)
+                if ((locationReferences[(offset + 1)].Name != "QuerySelect") 
+                            || (locationReferences[(offset + 1)].Type != typeof(string)))
                 {
                     return false;
                 }
-                VBTemp10 = ((locationReferences[(offset + 2)].Name != "QueryFilter") 
-                            || (locationReferences[(offset + 2)].Type != typeof(string)));
-                if (VBTemp10)
+                if ((locationReferences[(offset + 2)].Name != "QueryFilter") 
+                            || (locationReferences[(offset + 2)].Type != typeof(string)))
                 {
                     return false;
                 }
-                VBTemp10 = ((locationReferences[(offset + 3)].Name != "QueryOrderBy") 
-                            || (locationReferences[(offset + 3)].Type != typeof(string)));
-                if (VBTemp10)
+                if ((locationReferences[(offset + 3)].Name != "QueryOrderBy") 
+                            || (locationReferences[(offset + 3)].Type != typeof(string)))
                 {
                     return false;
                 }
-                VBTemp10 = ((locationReferences[(offset + 5)].Name != "ListItems") 
-                            || (locationReferences[(offset + 5)].Type != typeof(Microsoft.Activities.DynamicValue)));
-                if (VBTemp10)
+                if ((locationReferences[(offset + 5)].Name != "ListItems") 
+                            || (locationReferences[(offset + 5)].Type != typeof(Microsoft.Activities.DynamicValue)))
                 {
                     return false;
                 }
-                VBTemp10 = ((locationReferences[(offset + 6)].Name != "ListApiPath") 
-                            || (locationReferences[(offset + 6)].Type != typeof(string)));
-                if (VBTemp10)
+                if ((locationReferences[(offset + 6)].Name != "ListApiPath") 
+                            || (locationReferences[(offset + 6)].Type != typeof(string)))
                 {
                     return false;
                 }
-                VBTemp10 = ((locationReferences[offset].Name != "QueryTop") 
-                            || (locationReferences[offset].Type != typeof(int)));
-                if (VBTemp10)
+                if ((locationReferences[offset].Name != "QueryTop") 
+                            || (locationReferences[offset].Type != typeof(int)))
                 {
                     return false;
                 }
-                VBTemp10 = ((locationReferences[(offset + 4)].Name != "ListItemsCount") 
-                            || (locationReferences[(offset + 4)].Type != typeof(int)));
-                if (VBTemp10)
+                if ((locationReferences[(offset + 4)].Name != "ListItemsCount") 
+                            || (locationReferences[(offset + 4)].Type != typeof(int)))
                 {
                     return false;
                 }
@@ -172,8 +164,7 @@ namespace WFApp
             }
             public static bool Validate(System.Collections.Generic.IList<System.Activities.LocationReference> locationReferences, bool validateLocationCount, int offset)
             {
-                bool VBTemp11 = validateLocationCount && (locationReferences.Count < 11);
-                if (VBTemp11)
+                if (validateLocationCount && (locationReferences.Count < 11))
                 {
                     return false;
                 }
@@ -182,27 +173,23 @@ namespace WFApp
                     offset = (locationReferences.Count - 11);
                 }
                 expectedLocationsCount = 11;
-                VBTemp11 = ((locationReferences[(offset + 7)].Name != "QuerySPListItemsMethodName") 
-                            || (locationReferences[(offset + 7)].Type != typeof(string)));
-                if (VBTemp11)
+                if ((locationReferences[(offset + 7)].Name != "QuerySPListItemsMethodName") 
+                            || (locationReferences[(offset + 7)].Type != typeof(string)))
                 {
                     return false;
                 }
-                VBTemp11 = ((locationReferences[(offset + 8)].Name != "QueryResponse") 
-                            || (locationReferences[(offset + 8)].Type != typeof(Microsoft.Activities.DynamicValue)));
-                if (VBTemp11)
+                if ((locationReferences[(offset + 8)].Name != "QueryResponse") 
+                            || (locationReferences[(offset + 8)].Type != typeof(Microsoft.Activities.DynamicValue)))
                 {
                     return false;
                 }
-                VBTemp11 = ((locationReferences[(offset + 9)].Name != "errorMessage") 
-                            || (locationReferences[(offset + 9)].Type != typeof(string)));
-                if (VBTemp11)
+                if ((locationReferences[(offset + 9)].Name != "errorMessage") 
+                            || (locationReferences[(offset + 9)].Type != typeof(string)))
                 {
                     return false;
                 }
-                VBTemp11 = ((locationReferences[(offset + 10)].Name != "logToHistory") 
-                            || (locationReferences[(offset + 10)].Type != typeof(string)));
-                if (VBTemp11)
+                if ((locationReferences[(offset + 10)].Name != "logToHistory") 
+                            || (locationReferences[(offset + 10)].Type != typeof(string)))
                 {
                     return false;
                 }
@@ -286,8 +273,7 @@ namespace WFApp
             }
             public static bool Validate(System.Collections.Generic.IList<System.Activities.LocationReference> locationReferences, bool validateLocationCount, int offset)
             {
-                bool VBTemp11 = validateLocationCount && (locationReferences.Count < 11);
-                if (VBTemp11)
+                if (validateLocationCount && (locationReferences.Count < 11))
                 {
                     return false;
                 }
@@ -296,27 +282,23 @@ namespace WFApp
                     offset = (locationReferences.Count - 11);
                 }
                 expectedLocationsCount = 11;
-                VBTemp11 = ((locationReferences[(offset + 7)].Name != "QuerySPListItemsMethodName") 
-                            || (locationReferences[(offset + 7)].Type != typeof(string)));
-                if (VBTemp11)
+                if ((locationReferences[(offset + 7)].Name != "QuerySPListItemsMethodName") 
+                            || (locationReferences[(offset + 7)].Type != typeof(string)))
                 {
                     return false;
                 }
-                VBTemp11 = ((locationReferences[(offset + 8)].Name != "QueryResponse") 
-                            || (locationReferences[(offset + 8)].Type != typeof(Microsoft.Activities.DynamicValue)));
-                if (VBTemp11)
+                if ((locationReferences[(offset + 8)].Name != "QueryResponse") 
+                            || (locationReferences[(offset + 8)].Type != typeof(Microsoft.Activities.DynamicValue)))
                 {
                     return false;
                 }
-                VBTemp11 = ((locationReferences[(offset + 9)].Name != "errorMessage") 
-                            || (locationReferences[(offset + 9)].Type != typeof(string)));
-                if (VBTemp11)
+                if ((locationReferences[(offset + 9)].Name != "errorMessage") 
+                            || (locationReferences[(offset + 9)].Type != typeof(string)))
                 {
                     return false;
                 }
-                VBTemp11 = ((locationReferences[(offset + 10)].Name != "logToHistory") 
-                            || (locationReferences[(offset + 10)].Type != typeof(string)));
-                if (VBTemp11)
+                if ((locationReferences[(offset + 10)].Name != "logToHistory") 
+                            || (locationReferences[(offset + 10)].Type != typeof(string)))
                 {
                     return false;
                 }
@@ -964,8 +946,7 @@ namespace WFApp
             }
             public static bool Validate(System.Collections.Generic.IList<System.Activities.LocationReference> locationReferences, bool validateLocationCount, int offset)
             {
-                bool VBTemp11 = validateLocationCount && (locationReferences.Count < 13);
-                if (VBTemp11)
+                if (validateLocationCount && (locationReferences.Count < 13))
                 {
                     return false;
                 }
@@ -974,15 +955,13 @@ namespace WFApp
                     offset = (locationReferences.Count - 13);
                 }
                 expectedLocationsCount = 13;
-                VBTemp11 = ((locationReferences[(offset + 12)].Name != "Query") 
-                            || (locationReferences[(offset + 12)].Type != typeof(string)));
-                if (VBTemp11)
+                if ((locationReferences[(offset + 12)].Name != "Query") 
+                            || (locationReferences[(offset + 12)].Type != typeof(string)))
                 {
                     return false;
                 }
-                VBTemp11 = ((locationReferences[(offset + 11)].Name != "QueryStatus") 
-                            || (locationReferences[(offset + 11)].Type != typeof(System.Net.HttpStatusCode)));
-                if (VBTemp11)
+                if ((locationReferences[(offset + 11)].Name != "QueryStatus") 
+                            || (locationReferences[(offset + 11)].Type != typeof(System.Net.HttpStatusCode)))
                 {
                     return false;
                 }

@@ -85,29 +85,23 @@ namespace Torvaria.SP.WorkflowActivities {
             }
 
             public static bool Validate(System.Collections.Generic.IList<System.Activities.LocationReference> locationReferences, bool validateLocationCount, int offset) {
-                bool flag = ((validateLocationCount == false) 
-                            || (locationReferences.Count >= 6));
-                if ((flag == false)) {
+                if ((validateLocationCount && (locationReferences.Count < 6))) {
                     return false;
                 }
-                flag = (validateLocationCount == false);
-                if ((flag == false)) {
+                if (validateLocationCount) {
                     offset = (locationReferences.Count - 6);
                 }
                 DeleteRoleAssignments_TypedDataContext2_ForReadOnly.expectedLocationsCount = 6;
-                flag = ((locationReferences[(offset + 3)].Name == "errorMessage") 
-                            && (locationReferences[(offset + 3)].Type == typeof(string)));
-                if ((flag == false)) {
+                if ((locationReferences[(offset + 3)].Name != "errorMessage") 
+                            || (locationReferences[(offset + 3)].Type != typeof(string))) {
                     return false;
                 }
-                flag = ((locationReferences[(offset + 4)].Name == "logToHistory") 
-                            && (locationReferences[(offset + 4)].Type == typeof(string)));
-                if ((flag == false)) {
+                if ((locationReferences[(offset + 4)].Name != "logToHistory") 
+                            || (locationReferences[(offset + 4)].Type != typeof(string))) {
                     return false;
                 }
-                flag = ((locationReferences[(offset + 5)].Name == "deletedPrincipals") 
-                            && (locationReferences[(offset + 5)].Type == typeof(System.Collections.ObjectModel.Collection<int>)));
-                if ((flag == false)) {
+                if ((locationReferences[(offset + 5)].Name != "deletedPrincipals") 
+                            || (locationReferences[(offset + 5)].Type != typeof(System.Collections.ObjectModel.Collection<int>))) {
                     return false;
                 }
                 return DeleteRoleAssignments_TypedDataContext1_ForReadOnly.Validate(locationReferences, false, offset);
@@ -167,24 +161,19 @@ namespace Torvaria.SP.WorkflowActivities {
             }
 
             public static bool Validate(System.Collections.Generic.IList<System.Activities.LocationReference> locationReferences, bool validateLocationCount, int offset) {
-                bool flag = ((validateLocationCount == false) 
-                            || (locationReferences.Count >= 8));
-                if ((flag == false)) {
+                if ((validateLocationCount && (locationReferences.Count < 8))) {
                     return false;
                 }
-                flag = (validateLocationCount == false);
-                if ((flag == false)) {
+                if (validateLocationCount) {
                     offset = (locationReferences.Count - 8);
                 }
                 DeleteRoleAssignments_TypedDataContext3.expectedLocationsCount = 8;
-                flag = ((locationReferences[(offset + 6)].Name == "itemsCount") 
-                            && (locationReferences[(offset + 6)].Type == typeof(int)));
-                if ((flag == false)) {
+                if ((locationReferences[(offset + 6)].Name != "itemsCount") 
+                            || (locationReferences[(offset + 6)].Type != typeof(int))) {
                     return false;
                 }
-                flag = ((locationReferences[(offset + 7)].Name == "index") 
-                            && (locationReferences[(offset + 7)].Type == typeof(int)));
-                if ((flag == false)) {
+                if ((locationReferences[(offset + 7)].Name != "index") 
+                            || (locationReferences[(offset + 7)].Type != typeof(int))) {
                     return false;
                 }
                 return DeleteRoleAssignments_TypedDataContext2.Validate(locationReferences, false, offset);
@@ -272,24 +261,19 @@ namespace Torvaria.SP.WorkflowActivities {
             }
 
             public static bool Validate(System.Collections.Generic.IList<System.Activities.LocationReference> locationReferences, bool validateLocationCount, int offset) {
-                bool flag = ((validateLocationCount == false) 
-                            || (locationReferences.Count >= 8));
-                if ((flag == false)) {
+                if ((validateLocationCount && (locationReferences.Count < 8))) {
                     return false;
                 }
-                flag = (validateLocationCount == false);
-                if ((flag == false)) {
+                if (validateLocationCount) {
                     offset = (locationReferences.Count - 8);
                 }
                 DeleteRoleAssignments_TypedDataContext3_ForReadOnly.expectedLocationsCount = 8;
-                flag = ((locationReferences[(offset + 6)].Name == "itemsCount") 
-                            && (locationReferences[(offset + 6)].Type == typeof(int)));
-                if ((flag == false)) {
+                if ((locationReferences[(offset + 6)].Name != "itemsCount") 
+                            || (locationReferences[(offset + 6)].Type != typeof(int))) {
                     return false;
                 }
-                flag = ((locationReferences[(offset + 7)].Name == "index") 
-                            && (locationReferences[(offset + 7)].Type == typeof(int)));
-                if ((flag == false)) {
+                if ((locationReferences[(offset + 7)].Name != "index") 
+                            || (locationReferences[(offset + 7)].Type != typeof(int))) {
                     return false;
                 }
                 return DeleteRoleAssignments_TypedDataContext2_ForReadOnly.Validate(locationReferences, false, offset);
@@ -441,29 +425,23 @@ namespace Torvaria.SP.WorkflowActivities {
             }
 
             public static bool Validate(System.Collections.Generic.IList<System.Activities.LocationReference> locationReferences, bool validateLocationCount, int offset) {
-                bool flag = ((validateLocationCount == false) 
-                            || (locationReferences.Count >= 9));
-                if ((flag == false)) {
+                if ((validateLocationCount && (locationReferences.Count < 9))) {
                     return false;
                 }
-                flag = (validateLocationCount == false);
-                if ((flag == false)) {
+                if (validateLocationCount) {
                     offset = (locationReferences.Count - 9);
                 }
                 DeleteRoleAssignments_TypedDataContext4.expectedLocationsCount = 9;
-                flag = ((locationReferences[(offset + 6)].Name == "breakRoleResponse") 
-                            && (locationReferences[(offset + 6)].Type == typeof(Microsoft.Activities.DynamicValue)));
-                if ((flag == false)) {
+                if ((locationReferences[(offset + 6)].Name != "breakRoleResponse") 
+                            || (locationReferences[(offset + 6)].Type != typeof(Microsoft.Activities.DynamicValue))) {
                     return false;
                 }
-                flag = ((locationReferences[(offset + 7)].Name == "breakRoleMethodName") 
-                            && (locationReferences[(offset + 7)].Type == typeof(string)));
-                if ((flag == false)) {
+                if ((locationReferences[(offset + 7)].Name != "breakRoleMethodName") 
+                            || (locationReferences[(offset + 7)].Type != typeof(string))) {
                     return false;
                 }
-                flag = ((locationReferences[(offset + 8)].Name == "breakRoleStatus") 
-                            && (locationReferences[(offset + 8)].Type == typeof(System.Net.HttpStatusCode)));
-                if ((flag == false)) {
+                if ((locationReferences[(offset + 8)].Name != "breakRoleStatus") 
+                            || (locationReferences[(offset + 8)].Type != typeof(System.Net.HttpStatusCode))) {
                     return false;
                 }
                 return DeleteRoleAssignments_TypedDataContext2.Validate(locationReferences, false, offset);
@@ -560,29 +538,23 @@ namespace Torvaria.SP.WorkflowActivities {
             }
             
             public static bool Validate(System.Collections.Generic.IList<System.Activities.LocationReference> locationReferences, bool validateLocationCount, int offset) {
-                bool flag = ((validateLocationCount == false) 
-                            || (locationReferences.Count >= 9));
-                if ((flag == false)) {
+                if ((validateLocationCount && (locationReferences.Count < 9))) {
                     return false;
                 }
-                flag = (validateLocationCount == false);
-                if ((flag == false)) {
+                if (validateLocationCount) {
                     offset = (locationReferences.Count - 9);
                 }
                 DeleteRoleAssignments_TypedDataContext4_ForReadOnly.expectedLocationsCount = 9;
-                flag = ((locationReferences[(offset + 6)].Name == "breakRoleResponse") 
-                            && (locationReferences[(offset + 6)].Type == typeof(Microsoft.Activities.DynamicValue)));
-                if ((flag == false)) {
+                if ((locationReferences[(offset + 6)].Name != "breakRoleResponse") 
+                            || (locationReferences[(offset + 6)].Type != typeof(Microsoft.Activities.DynamicValue))) {
                     return false;
                 }
-                flag = ((locationReferences[(offset + 7)].Name == "breakRoleMethodName") 
-                            && (locationReferences[(offset + 7)].Type == typeof(string)));
-                if ((flag == false)) {
+                if ((locationReferences[(offset + 7)].Name != "breakRoleMethodName") 
+                            || (locationReferences[(offset + 7)].Type != typeof(string))) {
                     return false;
                 }
-                flag = ((locationReferences[(offset + 8)].Name == "breakRoleStatus") 
-                            && (locationReferences[(offset + 8)].Type == typeof(System.Net.HttpStatusCode)));
-                if ((flag == false)) {
+                if ((locationReferences[(offset + 8)].Name != "breakRoleStatus") 
+                            || (locationReferences[(offset + 8)].Type != typeof(System.Net.HttpStatusCode))) {
                     return false;
                 }
                 return DeleteRoleAssignments_TypedDataContext2_ForReadOnly.Validate(locationReferences, false, offset);
